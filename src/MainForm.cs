@@ -514,6 +514,7 @@ namespace LCARS_Toolbox
 			// MainForm
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.BackColor = System.Drawing.Color.Black;
 			this.ClientSize = new System.Drawing.Size(800, 600);
 			this.Controls.Add(this.lCARS_Date1);
