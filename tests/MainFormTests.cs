@@ -13,15 +13,25 @@ namespace LCARS_Toolbox.Tests
 	/// <summary>
 	/// The jobs of ../shared/jobs.md, each through MainForm started in a working folder of its own.
 	/// </summary>
-	public class MainFormTests
+	public class MainFormTests : IDisposable
 	{
 		private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+		private MainForm form;
+
+		/// <summary>
+		/// Stops the test's background sound, which nothing but QUIT stops, and closes its window.
+		/// </summary>
+		public void Dispose()
+		{
+			Sound(this.form).Stop();
+			this.form.Dispose();
+		}
 
 		/// <summary>
 		/// Shows a MainForm whose working folder holds the sound files and, for each name, a small
 		/// JPEG image 10 + its index pixels wide.
 		/// </summary>
-		private static MainForm Start(params string[] files)
+		private MainForm Start(params string[] files)
 		{
 			string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 			Directory.CreateDirectory(folder);
@@ -32,10 +42,10 @@ namespace LCARS_Toolbox.Tests
 				using(Bitmap picture = new Bitmap(10 + i, 10))
 					picture.Save(Path.Combine(folder, files[i]), ImageFormat.Jpeg);
 			Environment.CurrentDirectory = folder;
-			MainForm form = new MainForm();
-			form.Show();
+			this.form = new MainForm();
+			this.form.Show();
 			Wait(300);
-			return form;
+			return this.form;
 		}
 
 		/// <summary>
@@ -65,10 +75,14 @@ namespace LCARS_Toolbox.Tests
 			Wait(100);
 		}
 
+		private static LCARS_Sound Sound(MainForm form)
+		{
+			return (LCARS_Sound)typeof(MainForm).GetField("lCARS_Sound1", Hidden).GetValue(form);
+		}
+
 		private static bool Looping(MainForm form)
 		{
-			object sound = typeof(MainForm).GetField("lCARS_Sound1", Hidden).GetValue(form);
-			return typeof(LCARS_Sound).GetField("loop", Hidden).GetValue(sound) != null;
+			return typeof(LCARS_Sound).GetField("loop", Hidden).GetValue(Sound(form)) != null;
 		}
 
 		/// <summary>
@@ -87,107 +101,95 @@ namespace LCARS_Toolbox.Tests
 		[Fact]
 		public void StartShowsTheFramedScreenCentredAndLoopsTheSound()
 		{
-			using(MainForm form = Start())
-			{
-				Rectangle screen = Screen.PrimaryScreen.WorkingArea;
-				Assert.Equal(new Size(800, 600), form.ClientSize);
-				Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
-				Assert.InRange(form.Left - screen.Left - (screen.Width - 800) / 2, -1, 1);
-				Assert.InRange(form.Top - screen.Top - (screen.Height - 600) / 2, -1, 1);
-				Assert.True(Looping(form));
-				// Each bar and column runs on to the panel set against it; between them lies black.
-				Assert.Equal("FF9900", Seen(form, 20, 92));
-				Assert.Equal("CC99CC", Seen(form, 350, 185));
-				Assert.Equal("CC6666", Seen(form, 350, 207));
-				Assert.Equal("FF9900", Seen(form, 370, 207));
-				Assert.Equal("CC99CC", Seen(form, 666, 207));
-				Assert.Equal("CC99CC", Seen(form, 780, 390));
-				Assert.Equal("000000", Seen(form, 668, 390));
-				Assert.Equal("6666FF", Seen(form, 558, 166));
-				Assert.Equal("000000", Seen(form, 200, 250));
-			}
+			MainForm form = Start();
+			Rectangle screen = Screen.PrimaryScreen.WorkingArea;
+			Assert.Equal(new Size(800, 600), form.ClientSize);
+			Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
+			Assert.InRange(form.Left - screen.Left - (screen.Width - 800) / 2, -1, 1);
+			Assert.InRange(form.Top - screen.Top - (screen.Height - 600) / 2, -1, 1);
+			Assert.True(Looping(form));
+			// Each bar and column runs on to the panel set against it; between them lies black.
+			Assert.Equal("FF9900", Seen(form, 20, 92));
+			Assert.Equal("CC99CC", Seen(form, 350, 185));
+			Assert.Equal("CC6666", Seen(form, 350, 207));
+			Assert.Equal("FF9900", Seen(form, 370, 207));
+			Assert.Equal("CC99CC", Seen(form, 666, 207));
+			Assert.Equal("CC99CC", Seen(form, 780, 390));
+			Assert.Equal("000000", Seen(form, 668, 390));
+			Assert.Equal("6666FF", Seen(form, 558, 166));
+			Assert.Equal("000000", Seen(form, 200, 250));
 		}
 
 		[Fact]
 		public void PicturesAreListedAndNextAndPrevWrapRound()
 		{
-			using(MainForm form = Start("a.jpg", "b.JPG", "c.png"))
-			{
-				LCARS_Label caption = Find<LCARS_Label>(form, "lCARS_Label5");
-				PictureBox picture = Find<PictureBox>(form, "pictureBox1");
-				string first = caption.Caption;
-				string last = (first == "a.jpg") ? "b.JPG" : "a.jpg";
-				Assert.Contains(first, new string[] { "a.jpg", "b.JPG" });
-				Assert.False(caption.Visible);
-				Assert.Equal((first == "a.jpg") ? 10 : 11, picture.Image.Width);
-				Click(form, "lCARS_Button2");
-				Assert.Equal(last, caption.Caption);
-				Assert.Equal((last == "a.jpg") ? 10 : 11, picture.Image.Width);
-				Click(form, "lCARS_Button2");
-				Assert.Equal(first, caption.Caption);
-				Click(form, "lCARS_Button3");
-				Assert.Equal(last, caption.Caption);
-				Click(form, "lCARS_Button3");
-				Assert.Equal(first, caption.Caption);
-			}
+			MainForm form = Start("a.jpg", "b.JPG", "c.png");
+			LCARS_Label caption = Find<LCARS_Label>(form, "lCARS_Label5");
+			PictureBox picture = Find<PictureBox>(form, "pictureBox1");
+			string first = caption.Caption;
+			string last = (first == "a.jpg") ? "b.JPG" : "a.jpg";
+			Assert.Contains(first, new string[] { "a.jpg", "b.JPG" });
+			Assert.False(caption.Visible);
+			Assert.Equal((first == "a.jpg") ? 10 : 11, picture.Image.Width);
+			Click(form, "lCARS_Button2");
+			Assert.Equal(last, caption.Caption);
+			Assert.Equal((last == "a.jpg") ? 10 : 11, picture.Image.Width);
+			Click(form, "lCARS_Button2");
+			Assert.Equal(first, caption.Caption);
+			Click(form, "lCARS_Button3");
+			Assert.Equal(last, caption.Caption);
+			Click(form, "lCARS_Button3");
+			Assert.Equal(first, caption.Caption);
 		}
 
 		[Fact]
 		public void NoPicturesShowsNoDataWhateverIsClicked()
 		{
-			using(MainForm form = Start())
-			{
-				LCARS_Label caption = Find<LCARS_Label>(form, "lCARS_Label5");
-				Assert.Equal("NO DATA AVAILABLE", caption.Caption);
-				Assert.True(caption.Visible);
-				Click(form, "lCARS_Button3");
-				Click(form, "lCARS_Button2");
-				Assert.Equal("NO DATA AVAILABLE", caption.Caption);
-			}
+			MainForm form = Start();
+			LCARS_Label caption = Find<LCARS_Label>(form, "lCARS_Label5");
+			Assert.Equal("NO DATA AVAILABLE", caption.Caption);
+			Assert.True(caption.Visible);
+			Click(form, "lCARS_Button3");
+			Click(form, "lCARS_Button2");
+			Assert.Equal("NO DATA AVAILABLE", caption.Caption);
 		}
 
 		[Fact]
 		public void InfoShowsThenHidesTheCaption()
 		{
-			using(MainForm form = Start("a.jpg"))
-			{
-				LCARS_Label caption = Find<LCARS_Label>(form, "lCARS_Label5");
-				Click(form, "lCARS_Button4");
-				Assert.True(caption.Visible);
-				Assert.Equal("a.jpg", caption.Caption);
-				Click(form, "lCARS_Button4");
-				Assert.False(caption.Visible);
-			}
+			MainForm form = Start("a.jpg");
+			LCARS_Label caption = Find<LCARS_Label>(form, "lCARS_Label5");
+			Click(form, "lCARS_Button4");
+			Assert.True(caption.Visible);
+			Assert.Equal("a.jpg", caption.Caption);
+			Click(form, "lCARS_Button4");
+			Assert.False(caption.Visible);
 		}
 
 		[Fact]
 		public void SoundOffStopsTheLoopAndSoundOnStartsIt()
 		{
-			using(MainForm form = Start())
-			{
-				LCARS_Button sound = Find<LCARS_Button>(form, "lCARS_Button5");
-				Click(form, "lCARS_Button5");
-				Assert.False(Looping(form));
-				Assert.Equal("SOUND ON", sound.Caption);
-				Assert.False(sound.Blink);
-				Assert.Equal(Find<LCARS_Button>(form, "lCARS_Button2").BaseColor, sound.BaseColor);
-				Click(form, "lCARS_Button5");
-				Assert.True(Looping(form));
-				Assert.Equal("SOUND OFF", sound.Caption);
-				Assert.True(sound.Blink);
-				Assert.Equal("330000", sound.BaseColor);
-			}
+			MainForm form = Start();
+			LCARS_Button sound = Find<LCARS_Button>(form, "lCARS_Button5");
+			Click(form, "lCARS_Button5");
+			Assert.False(Looping(form));
+			Assert.Equal("SOUND ON", sound.Caption);
+			Assert.False(sound.Blink);
+			Assert.Equal(Find<LCARS_Button>(form, "lCARS_Button2").BaseColor, sound.BaseColor);
+			Click(form, "lCARS_Button5");
+			Assert.True(Looping(form));
+			Assert.Equal("SOUND OFF", sound.Caption);
+			Assert.True(sound.Blink);
+			Assert.Equal("330000", sound.BaseColor);
 		}
 
 		[Fact]
 		public void QuitStopsTheLoopAndClosesTheWindow()
 		{
-			using(MainForm form = Start())
-			{
-				Click(form, "lCARS_Button1");
-				Assert.False(Looping(form));
-				Assert.True(form.IsDisposed);
-			}
+			MainForm form = Start();
+			Click(form, "lCARS_Button1");
+			Assert.False(Looping(form));
+			Assert.True(form.IsDisposed);
 		}
 	}
 }
