@@ -5,7 +5,8 @@ using System.Windows.Forms;
 namespace LCARS_Toolbox
 {
 	/// <summary>
-	/// A panel with a caption, set with its top-left corner at TextPos.
+	/// A panel with a caption, set with its top-left corner at TextPos. A click plays SoundFile;
+	/// while Blink is true the face alternates between BaseColor and BlinkColor.
 	/// </summary>
 	public class LCARS_Button : LCARS_Label
 	{
@@ -13,6 +14,15 @@ namespace LCARS_Toolbox
 		private bool blink = false;
 		private string blinkColor = "FFFFFF";
 		private string soundFile = "";
+		private bool lit = false;
+		private Timer blinker = new Timer();
+		private LCARS_Sound sound = new LCARS_Sound();
+
+		public LCARS_Button()
+		{
+			this.blinker.Interval = 500;
+			this.blinker.Tick += new EventHandler(this.BlinkerTick);
+		}
 
 		public Point TextPos
 		{
@@ -23,7 +33,13 @@ namespace LCARS_Toolbox
 		public bool Blink
 		{
 			get { return this.blink; }
-			set { this.blink = value; this.Invalidate(); }
+			set
+			{
+				this.blink = value;
+				this.lit = false;
+				this.blinker.Enabled = value;
+				this.Invalidate();
+			}
 		}
 
 		public string BlinkColor
@@ -41,9 +57,33 @@ namespace LCARS_Toolbox
 			set { this.soundFile = value; }
 		}
 
+		protected override string FaceColor
+		{
+			get { return this.lit ? this.BlinkColor : this.BaseColor; }
+		}
+
 		protected override Rectangle TextArea
 		{
 			get { return new Rectangle(this.TextPos, this.ClientSize); }
+		}
+
+		private void BlinkerTick(object sender, EventArgs e)
+		{
+			this.lit = !this.lit;
+			this.Invalidate();
+		}
+
+		protected override void OnClick(EventArgs e)
+		{
+			this.sound.PlayOnce(this.SoundFile);
+			base.OnClick(e);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if(disposing)
+				this.blinker.Dispose();
+			base.Dispose(disposing);
 		}
 	}
 }

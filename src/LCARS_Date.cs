@@ -4,12 +4,20 @@ using System.Windows.Forms;
 namespace LCARS_Toolbox
 {
 	/// <summary>
-	/// A label that shows the date and time, DateTime.Now in its Format.
+	/// A label that shows the date and time, DateTime.Now in its Format, anew each second.
 	/// </summary>
 	public class LCARS_Date : LCARS_Label
 	{
 		private string format = "yyyy-MM-dd HH:mm:ss";
 		private LCARS_DateStyle style = LCARS_DateStyle.yearSeperated;
+		private Timer clock = new Timer();
+
+		public LCARS_Date()
+		{
+			this.clock.Interval = 1000;
+			this.clock.Tick += new EventHandler(this.ClockTick);
+			this.clock.Start();
+		}
 
 		public string Format
 		{
@@ -34,6 +42,18 @@ namespace LCARS_Toolbox
 			if(this.Style == LCARS_DateStyle.yearSeperated && year > 3 && year < shown.Length)
 				shown = shown.Substring(0, year) + "'   '" + shown.Substring(year + 1);
 			this.Caption = DateTime.Now.ToString(shown);
+		}
+
+		private void ClockTick(object sender, EventArgs e)
+		{
+			this.ShowTime();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if(disposing)
+				this.clock.Dispose();
+			base.Dispose(disposing);
 		}
 	}
 }

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using LCARS_Toolbox;
@@ -181,6 +183,40 @@ namespace LCARS_Toolbox.Tests
 			Assert.Equal("SOUND OFF", sound.Caption);
 			Assert.True(sound.Blink);
 			Assert.Equal("330000", sound.BaseColor);
+		}
+
+		/// <summary>
+		/// The colours SOUND OFF's face shows over a second and a half.
+		/// </summary>
+		private static string FacesOfSoundOff(MainForm form)
+		{
+			SortedSet<string> seen = new SortedSet<string>();
+			for(int i = 0; i < 15; i++)
+			{
+				seen.Add(Seen(form, 648, 108));
+				Wait(100);
+			}
+			return string.Join(" ", seen);
+		}
+
+		[Fact]
+		public void SoundOffBlinksWhileTheSoundIsOn()
+		{
+			MainForm form = Start();
+			Assert.Equal("330000 FF0000", FacesOfSoundOff(form));
+			Click(form, "lCARS_Button5");
+			Assert.Equal("CC99CC", FacesOfSoundOff(form));
+		}
+
+		[Fact]
+		public void TheClockKeepsTimeWithTheYearSetApart()
+		{
+			MainForm form = Start();
+			LCARS_Date clock = Find<LCARS_Date>(form, "lCARS_Date1");
+			string before = clock.Caption;
+			Wait(1100);
+			Assert.NotEqual(before, clock.Caption);
+			Assert.Matches(new Regex("^" + DateTime.Now.Year + @" {2,}\d\d-\d\d \d\d:\d\d:\d\d$"), clock.Caption);
 		}
 
 		[Fact]
