@@ -38,9 +38,11 @@ namespace LCARS_Toolbox
 		private void ShowTime()
 		{
 			string shown = this.Format;
-			int year = shown.IndexOf("yyyy") + 4;
-			if(this.Style == LCARS_DateStyle.yearSeperated && year > 3 && year < shown.Length)
+			if(this.Style == LCARS_DateStyle.yearSeperated)
+			{
+				int year = shown.IndexOf("yyyy") + 4;
 				shown = shown.Substring(0, year) + "'   '" + shown.Substring(year + 1);
+			}
 			this.Caption = DateTime.Now.ToString(shown);
 		}
 
