@@ -37,7 +37,7 @@ namespace LCARS_Toolbox.Tests
 		{
 			string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 			Directory.CreateDirectory(folder);
-			string program = AppDomain.CurrentDomain.BaseDirectory;
+			string program = Path.GetDirectoryName(typeof(MainFormTests).Assembly.Location);
 			foreach(string sound in Directory.GetFiles(program, "*.wav"))
 				File.Copy(sound, Path.Combine(folder, Path.GetFileName(sound)));
 			for(int i = 0; i < files.Length; i++)
