@@ -651,7 +651,17 @@ namespace LCARS_Toolbox
 			}
 			else
 			{
-				this.pictureBox1.Image = System.Drawing.Image.FromFile(this.images[this.imageIndex].ToString());
+				if(this.pictureBox1.Image != null)
+					this.pictureBox1.Image.Dispose();
+				try
+				{
+					this.pictureBox1.Image = System.Drawing.Image.FromFile(this.images[this.imageIndex].ToString());
+				}
+				catch
+				{
+					// A file that is gone or holds no picture leaves the box empty under its name.
+					this.pictureBox1.Image = null;
+				}
 				this.lCARS_Label5.Caption = this.images[this.imageIndex].ToString();
 			}
 		}

@@ -142,6 +142,14 @@ namespace LCARS_Toolbox.Tests
 			Assert.Equal(last, caption.Caption);
 			Click(form, "lCARS_Button3");
 			Assert.Equal(first, caption.Caption);
+			// A picture spoilt since the listing shows nothing, and the next one shows again.
+			File.WriteAllText(last, "no picture");
+			Click(form, "lCARS_Button2");
+			Assert.Equal(last, caption.Caption);
+			Assert.Null(picture.Image);
+			Click(form, "lCARS_Button2");
+			Assert.Equal(first, caption.Caption);
+			Assert.NotNull(picture.Image);
 		}
 
 		[Fact]
