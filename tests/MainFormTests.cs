@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
-using LCARS_Toolbox;
 using Xunit;
 
 namespace LCARS_Toolbox.Tests
